@@ -1,5 +1,6 @@
 using System.Windows;
-using Microsoft.Practices.Unity;
+using Unity;
+using Unity.Lifetime;
 using FileHelpers;
 
 
@@ -16,7 +17,7 @@ namespace WpfApplication1
 
     {
         // Unity container holding the view models
-        public static Microsoft.Practices.Unity.IUnityContainer Container { get; private set; }
+        public static Unity.IUnityContainer Container { get; private set; }
 
 
 
