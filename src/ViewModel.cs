@@ -42,8 +42,7 @@ namespace WpfApplication1
         {
             // Each press opens a new, separate graph window, and nothing here hands it the
             // results.
-            var wind2 = new GraphWindow();
-            wind2.Show();
+            new GraphWindow().Show();
         }
 
 
